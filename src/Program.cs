@@ -1,17 +1,19 @@
 using EJViewer.Control;
 using EJViewer.Model;
+using EJViewer.UI;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 
 namespace EJViewer
 {
     public static class Program
     {
         const string Usage = "usage: EJViewer journal EJ_FILE SERIAL_NO | select EJ_FILE SERIAL_NO INDEX... | statistics EJ_FILE SERIAL_NO"
-            + " | types [add TYPE SUBTYPE DESCRIPTION | modify TYPE SUBTYPE DESCRIPTION | delete TYPE SUBTYPE]";
+            + " | types [add TYPE SUBTYPE DESCRIPTION | modify TYPE SUBTYPE DESCRIPTION | delete TYPE SUBTYPE] | report REPORT_FILE";
 
         /// <summary>
         /// The name of each TranType, as the keyword that sets it in JnlParserCtl.JnlTRDetail.
@@ -43,6 +45,12 @@ namespace EJViewer
                 }
                 if (command == "types")
                     return Types(args);
+                if (command == "report" && args.Length == 2)
+                {
+                    ReportInfo.Load(args[1]);
+                    Application.Run(new ReportForm());
+                    return 0;
+                }
             }
             catch (IOException e)
             {

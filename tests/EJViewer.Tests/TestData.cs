@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using Xunit;
 
@@ -28,5 +29,17 @@ namespace EJViewer.Tests
 
         /// <summary>A record as the ATM writes it, with its CR.</summary>
         public static byte[] Record(string text) => Encoding.ASCII.GetBytes(text + "\r");
+
+        /// <summary>A scratch file holding the given text.</summary>
+        public static string ScratchFile(string text)
+        {
+            string path = Path.Combine(WorkDir, Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        /// <summary>A control of a form, by its field name.</summary>
+        public static T Control<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
     }
 }
