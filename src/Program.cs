@@ -1,6 +1,7 @@
 using EJViewer.Control;
 using EJViewer.Model;
 using EJViewer.UI;
+using EJViewer.UI.ATMInfo;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,7 +14,7 @@ namespace EJViewer
     public static class Program
     {
         const string Usage = "usage: EJViewer journal EJ_FILE SERIAL_NO | select EJ_FILE SERIAL_NO INDEX... | statistics EJ_FILE SERIAL_NO"
-            + " | types [add TYPE SUBTYPE DESCRIPTION | modify TYPE SUBTYPE DESCRIPTION | delete TYPE SUBTYPE] | report REPORT_FILE";
+            + " | types [add TYPE SUBTYPE DESCRIPTION | modify TYPE SUBTYPE DESCRIPTION | delete TYPE SUBTYPE] | report REPORT_FILE | atminfo SETTINGS_FILE";
 
         /// <summary>
         /// The name of each TranType, as the keyword that sets it in JnlParserCtl.JnlTRDetail.
@@ -49,6 +50,12 @@ namespace EJViewer
                 {
                     ReportInfo.Load(args[1]);
                     Application.Run(new ReportForm());
+                    return 0;
+                }
+                if (command == "atminfo" && args.Length == 2)
+                {
+                    AtmInfo.Load(args[1]);
+                    Application.Run(new AtmInfoView());
                     return 0;
                 }
             }

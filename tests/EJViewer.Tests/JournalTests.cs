@@ -80,6 +80,7 @@ namespace EJViewer.Tests
             Assert.NotEqual(0, Program.Main(new[] { "types", "add", "T", "D" }));
             Assert.Equal(1, Program.Main(new[] { "journal", TestData.Stub("missing.txt"), "SN001" }));
             Assert.Equal(1, Program.Main(new[] { "report", TestData.Stub("missing.xml") }));
+            Assert.Equal(1, Program.Main(new[] { "atminfo", TestData.Stub("missing.xml") }));
         }
     }
 }

@@ -1,7 +1,5 @@
 namespace EJViewer.UI.ATMInfo
 {
-    using Device;
-    using Device.Messages;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,4 +1,3 @@
-using EJViewer.Settings;
 using System.Drawing;
 using System.Windows.Forms;
 

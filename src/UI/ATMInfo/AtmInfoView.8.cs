@@ -1,6 +1,3 @@
-using EJViewer.Reports_ver2;
-using EJViewer.Setting;
-using EJViewer.Work;
 using System;
 using System.Drawing;
 using System.IO;
