@@ -214,6 +214,7 @@ namespace EJViewer.Model
         public string DigitalMintAdv { get; set; }
         public string RmsSendErrInterval { get; set; }
         public string RmsSendErr { get; set; }
+        public string RmsRingCount { get; set; }
     }
 
     /// <summary>
@@ -365,6 +366,9 @@ namespace EJViewer.Model
         public string HostDCCEn { get; set; }
         public string DCCType { get; set; }
         public string DccEn { get; set; }
+        public string DCCTran { get; set; }
+        public string DCCMerchainID { get; set; }
+        public string DCCTerminalID { get; set; }
     }
 
     /// <summary>
@@ -422,6 +426,7 @@ namespace EJViewer.Model
         public string CardlessPopMoney { get; set; }
         public string CardlessFisPrint { get; set; }
         public string CardlessFIS { get; set; }
+        public string CardlessOp1 { get; set; }
     }
 
     /// <summary>

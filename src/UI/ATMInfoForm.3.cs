@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Security.AccessControl;
 using System.Security.Principal;
-using System.ServiceProcess;
 using System.Windows.Forms;
 
 namespace EJViewer.UI

@@ -1,6 +1,3 @@
-using EJViewer.Config;
-using EJViewer.Forms;
-using EJViewer.JitterBug;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;

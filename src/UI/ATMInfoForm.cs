@@ -1,6 +1,8 @@
+using System;
+using System.Text;
 using System.Windows.Forms;
 
-using EJViewer.Util;
+using EJViewer.Control;
 using EJViewer.Model;
 
 namespace EJViewer.UI
@@ -615,6 +617,552 @@ namespace EJViewer.UI
             this.DCCViewDisplay();
             this.DonationViewDisplay();
             this.CardlessViewDisplay();
+        }
+
+        private void SystemViweDisplay()
+        {
+            textSerialNo.Text = sysConfig.SerialNo;
+            textMasterChkSum.Text = sysConfig.MasterChkSum;
+            textService3ChkSum.Text = sysConfig.Service3ChkSum;
+            textService2ChkSum.Text = sysConfig.Service2ChkSum;
+            textServiceChkSum.Text = sysConfig.ServiceChkSum;
+            textOpChkSum.Text = sysConfig.OpChkSum;
+            textRebootTimer.Text = sysConfig.RebootTimer;
+            textFlikerTimer.Text = sysConfig.FlikerTimer;
+            textSpeakerVol.Text = sysConfig.SpeakerVol;
+            textKoreanEn.Text = sysConfig.KoreanEn;
+            textFrenchEn.Text = sysConfig.FrenchEn;
+            textSpanishEn.Text = sysConfig.SpanishEn;
+            textEnglishEn.Text = sysConfig.EnglishEn;
+            textISO3.Text = sysConfig.ISO3;
+            textISO2.Text = sysConfig.ISO2;
+            textISO1.Text = sysConfig.ISO1;
+            textSummaryLog.Text = netConfig.SummaryLog;
+            textMCRType.Text = sysConfig.MCRType;
+            textScheduleTime.Text = netConfig.ScheduleTime;
+            textScheduleGet.Text = netConfig.ScheduleGet;
+            textBoardType.Text = sysConfig.BoardType;
+            textMachineType.Text = sysConfig.MachineType;
+            textService.Text = sysConfig.Service;
+            textSWVersion.Text = sysConfig.SWVersion;
+            textDns2.Text = netConfig.Dns2;
+            textGateWay.Text = netConfig.GateWay;
+            textDns1.Text = netConfig.Dns1;
+            textSubnet.Text = netConfig.Subnet;
+            textAtmIp.Text = netConfig.AtmIp;
+            textMCR.Text = sysConfig.MCR;
+            textEPP.Text = sysConfig.EPP;
+            textSPR.Text = sysConfig.SPR;
+            textCDU.Text = sysConfig.CDU;
+            textADASpeakerVol.Text = sysConfig.ADASpeakerVol;
+        }
+
+        private void CustomerViewDisplay()
+        {
+            textReceiptL4.Text = tranConfig.ReceiptL4;
+            textReceiptL3.Text = tranConfig.ReceiptL3;
+            textReceiptL2.Text = tranConfig.ReceiptL2;
+            textReceiptL1.Text = tranConfig.ReceiptL1;
+            textReceiptHeader.Text = tranConfig.ReceiptHeader;
+            textWelcome.Text = sysConfig.Welcome;
+            textAllpointCard.Text = tranConfig.AllpointCard;
+            textBalanceFeeNotice.Text = tranConfig.BalanceFeeNotice;
+            textCreditSurcharge.Text = tranConfig.CreditSurcharge;
+            textSurchargeMaster.Text = tranConfig.SurchargeMaster;
+            textSurchargePercent.Text = tranConfig.SurchargePercent;
+            textSurchargeAmount.Text = tranConfig.SurchargeAmount;
+            textSurchargeUse.Text = tranConfig.SurchargeUse;
+            textSurchargeOwner.Text = tranConfig.SurchargeOwner;
+            textSurcharge.Text = tranConfig.Surcharge;
+            textAidAuto.Text = tranConfig.AidAuto;
+            textFallBackEn.Text = tranConfig.FallBackEn;
+            textEmvEn.Text = tranConfig.EmvEn;
+            textAid13.Text = tranConfig.Aid13;
+            textAid12.Text = tranConfig.Aid12;
+            textAid11.Text = tranConfig.Aid11;
+            textAid10.Text = tranConfig.Aid10;
+            textAid9.Text = tranConfig.Aid9;
+            textAid8.Text = tranConfig.Aid8;
+            textAid7.Text = tranConfig.Aid7;
+            textAid6.Text = tranConfig.Aid6;
+            textAid5.Text = tranConfig.Aid5;
+            textAid4.Text = tranConfig.Aid4;
+            textAid3.Text = tranConfig.Aid3;
+            textAid2.Text = tranConfig.Aid2;
+            textAid1.Text = tranConfig.Aid1;
+            textCusAid10.Text = tranConfig.CusAid10;
+            textCusAid9.Text = tranConfig.CusAid9;
+            textCusAid8.Text = tranConfig.CusAid8;
+            textCusAid7.Text = tranConfig.CusAid7;
+            textCusAid6.Text = tranConfig.CusAid6;
+            textCusAid5.Text = tranConfig.CusAid5;
+            textCusAid4.Text = tranConfig.CusAid4;
+            textCusAid3.Text = tranConfig.CusAid3;
+            textCusAid2.Text = tranConfig.CusAid2;
+            textCusAid1.Text = tranConfig.CusAid1;
+            textAdv8.Text = sysConfig.Adv8;
+            textAdv7.Text = sysConfig.Adv7;
+            textAdv6.Text = sysConfig.Adv6;
+            textAdv5.Text = sysConfig.Adv5;
+            textAdv4.Text = sysConfig.Adv4;
+            textAdv3.Text = sysConfig.Adv3;
+            textAdv2.Text = sysConfig.Adv2;
+            textAdv1.Text = sysConfig.Adv1;
+            textAdvTimer.Text = sysConfig.AdvTimer;
+            textBrThk.Text = sysConfig.BrThk;
+            textBrTranText.Text = sysConfig.BrTranText;
+            textBrTran.Text = sysConfig.BrTran;
+            textBrThkText.Text = sysConfig.BrThkText;
+            textBrWelcome.Text = sysConfig.BrWelcome;
+            textBrandEn.Text = sysConfig.BrandEn;
+            textSurcharge8.Text = tranConfig.Surcharge8;
+            textTo8.Text = tranConfig.To8;
+            textFrom8.Text = tranConfig.From8;
+            textSurcharge7.Text = tranConfig.Surcharge7;
+            textTo7.Text = tranConfig.To7;
+            textFrom7.Text = tranConfig.From7;
+            textSurcharge6.Text = tranConfig.Surcharge6;
+            textTo6.Text = tranConfig.To6;
+            textFrom6.Text = tranConfig.From6;
+            textSurcharge5.Text = tranConfig.Surcharge5;
+            textTo5.Text = tranConfig.To5;
+            textFrom5.Text = tranConfig.From5;
+            textSurcharge4.Text = tranConfig.Surcharge4;
+            textTo4.Text = tranConfig.To4;
+            textFrom4.Text = tranConfig.From4;
+            textSurcharge3.Text = tranConfig.Surcharge3;
+            textTo3.Text = tranConfig.To3;
+            textFrom3.Text = tranConfig.From3;
+            textSurcharge2.Text = tranConfig.Surcharge2;
+            textTo2.Text = tranConfig.To2;
+            textFrom2.Text = tranConfig.From2;
+            textSurcharge1.Text = tranConfig.Surcharge1;
+            textTo1.Text = tranConfig.To1;
+            textFrom1.Text = tranConfig.From1;
+            textTirSurchargeEn.Text = tranConfig.TirSurchargeEn;
+            textSurcharge9.Text = tranConfig.Surcharge9;
+            textTo9.Text = tranConfig.To9;
+            textFrom9.Text = tranConfig.From9;
+            textSurcharge10.Text = tranConfig.Surcharge10;
+            textTo10.Text = tranConfig.To10;
+            textFrom10.Text = tranConfig.From10;
+            textIndex10.Text = tranConfig.Index10;
+            textIndex9.Text = tranConfig.Index9;
+            textIndex8.Text = tranConfig.Index8;
+            textIndex7.Text = tranConfig.Index7;
+            textIndex6.Text = tranConfig.Index6;
+            textIndex5.Text = tranConfig.Index5;
+            textIndex4.Text = tranConfig.Index4;
+            textIndex3.Text = tranConfig.Index3;
+            textIndex2.Text = tranConfig.Index2;
+            textIndex1.Text = tranConfig.Index1;
+            textAid14.Text = tranConfig.Aid14;
+            textAid15.Text = tranConfig.Aid15;
+            textAid16.Text = tranConfig.Aid16;
+            textAid17.Text = tranConfig.Aid17;
+        }
+
+        private void TransactionViewDisplay()
+        {
+            textDualBalEn.Text = tranConfig.DualBalEn;
+            textChkBalEn.Text = tranConfig.ChkBalEn;
+            textTranCreditEn.Text = tranConfig.TranCreditEn;
+            textComErrReceiptEn.Text = tranConfig.ComErrReceiptEn;
+            textSelReceiptEn.Text = tranConfig.SelReceiptEn;
+            textCashFree.Text = tranConfig.CashFree;
+            textCashValue.Text = tranConfig.CashValue;
+            textCashType.Text = tranConfig.CashType;
+            textNonCashEn.Text = tranConfig.NonCashEn;
+            textLowCurrencyEn.Text = tranConfig.LowCurrencyEn;
+            richTextBinList.Text = tranConfig.BinList;
+            textExtBinTitle.Text = tranConfig.ExtBinTitle;
+            textExtBinEn.Text = tranConfig.ExtBinEn;
+            richTextExBin.Text = tranConfig.ExBin;
+            textEjUpload.Text = tranConfig.EjUpload;
+            textDccEn.Text = dccConfig.DccEn;
+            textBalTranEn.Text = tranConfig.BalTranEn;
+        }
+
+        private void ConnectionViewDisplay()
+        {
+            textHeealthDoor.Text = netConfig.HeealthDoor;
+            textHeealthSend.Text = netConfig.HeealthSend;
+            textHeealthInteval.Text = netConfig.HeealthInteval;
+            textRmsRingCount.Text = netConfig.RmsRingCount;
+            textBoxRmsStartTime.Text = netConfig.RmsStartTime;
+            textRmsUploadOnce.Text = netConfig.RmsUploadOnce;
+            textRmsCheckInteval.Text = netConfig.RmsCheckInteval;
+            textRmsSchedule.Text = netConfig.RmsSchedule;
+            textRmsAddr2.Text = netConfig.RmsAddr2;
+            textRmsAddr1.Text = netConfig.RmsAddr1;
+            textRmsSendErr.Text = netConfig.RmsSendErr;
+            textRmsPwCheckSum.Text = netConfig.RmsPwCheckSum;
+            textRmsReceiving.Text = netConfig.RmsReceiving;
+            textRmsDevice.Text = netConfig.RmsDevice;
+            textHostPort2.Text = netConfig.HostPort2;
+            textHostip2.Text = netConfig.Hostip2;
+            textHostPort1.Text = netConfig.HostPort1;
+            textSSlVersion.Text = netConfig.SSlVersion;
+            textSSlCertify.Text = netConfig.SSlCertify;
+            textInterface.Text = netConfig.Interface;
+            textReversalErr.Text = netConfig.ReversalErr;
+            textModemInitString.Text = netConfig.ModemInitString;
+            textModemSound.Text = netConfig.ModemSound;
+            textModemSpeed.Text = netConfig.ModemSpeed;
+            textPhone2.Text = netConfig.Phone2;
+            textPhone1.Text = netConfig.Phone1;
+            textRetryInteval.Text = netConfig.RetryInteval;
+            textHostip1.Text = netConfig.Hostip1;
+            textSSLDataFormat.Text = netConfig.SSLDataFormat;
+            textTCPCrc.Text = netConfig.TCPCrc;
+            textUseSeq.Text = netConfig.UseSeq;
+            textStatusMonitor.Text = netConfig.StatusMonitor;
+            textCommHeader.Text = netConfig.CommHeader;
+            textMessageFormat.Text = netConfig.MessageFormat;
+            textRoutingId.Text = netConfig.RoutingId;
+            textTerminalId.Text = netConfig.TerminalId;
+            textRmsJnlCnt.Text = netConfig.RmsJnlCnt;
+            textRmsJnlSend.Text = netConfig.RmsJnlSend;
+        }
+
+        private void KeyManageViewDisplay()
+        {
+            textKeyChkSum2.Text = sysConfig.KeyChkSum2;
+            textKeyIndex.Text = sysConfig.KeyIndex;
+            textKeyMode.Text = sysConfig.KeyMode;
+            textKeyChkSum8.Text = sysConfig.KeyChkSum8;
+            textKeyChkSum15.Text = sysConfig.KeyChkSum15;
+            textKeyChkSum7.Text = sysConfig.KeyChkSum7;
+            textKeyChkSum14.Text = sysConfig.KeyChkSum14;
+            textKeyChkSum6.Text = sysConfig.KeyChkSum6;
+            textKeyChkSum13.Text = sysConfig.KeyChkSum13;
+            textKeyChkSum5.Text = sysConfig.KeyChkSum5;
+            textKeyChkSum12.Text = sysConfig.KeyChkSum12;
+            textKeyChkSum4.Text = sysConfig.KeyChkSum4;
+            textKeyChkSum11.Text = sysConfig.KeyChkSum11;
+            textKeyChkSum3.Text = sysConfig.KeyChkSum3;
+            textKeyChkSum10.Text = sysConfig.KeyChkSum10;
+            textKeyChkSum1.Text = sysConfig.KeyChkSum1;
+            textKeyChkSum9.Text = sysConfig.KeyChkSum9;
+            textKeyChkSum0.Text = sysConfig.KeyChkSum0;
+        }
+
+        private void DCCViewDisplay()
+        {
+            textDCCPYC.Text = dccConfig.DCCPYC;
+            textDCCSSL.Text = dccConfig.DCCSSL;
+            textDCCLogo.Text = dccConfig.DCCLogo;
+            textDCCTran.Text = dccConfig.DCCTran;
+            textLastDate.Text = dccConfig.LastDate;
+            textLastUpdate.Text = dccConfig.LastUpdate;
+            textDCCBinCnt.Text = dccConfig.DCCBinCnt;
+            textDCCSSlVer.Text = dccConfig.DCCSSlVer;
+            textDCCHostPort.Text = dccConfig.DCCHostPort;
+            textDCCHostIP.Text = dccConfig.DCCHostIP;
+            textDCCCheckSum.Text = dccConfig.DCCCheckSum;
+            textDCCTraceNum.Text = dccConfig.DCCTraceNum;
+            textDCCMerchainID.Text = dccConfig.DCCMerchainID;
+            textDCCTerminalID.Text = dccConfig.DCCTerminalID;
+        }
+
+        private void DonationViewDisplay()
+        {
+            textChrityID7.Text = ddConfig.ChrityID7;
+            textCharityUse7.Text = ddConfig.CharityUse7;
+            textCharity7.Text = ddConfig.Charity7;
+            textChrityID6.Text = ddConfig.ChrityID6;
+            textCharityUse6.Text = ddConfig.CharityUse6;
+            textCharity6.Text = ddConfig.Charity6;
+            textChrityID5.Text = ddConfig.ChrityID5;
+            textCharityUse5.Text = ddConfig.CharityUse5;
+            textCharity5.Text = ddConfig.Charity5;
+            textChrityID4.Text = ddConfig.ChrityID4;
+            textCharityUse4.Text = ddConfig.CharityUse4;
+            textCharity4.Text = ddConfig.Charity4;
+            textChrityID3.Text = ddConfig.ChrityID3;
+            textCharityUse3.Text = ddConfig.CharityUse3;
+            textCharity3.Text = ddConfig.Charity3;
+            textChrityID2.Text = ddConfig.ChrityID2;
+            textCharityUse2.Text = ddConfig.CharityUse2;
+            textCharity2.Text = ddConfig.Charity2;
+            textChrityID1.Text = ddConfig.ChrityID1;
+            textCharityUse1.Text = ddConfig.CharityUse1;
+            textCharity1.Text = ddConfig.Charity1;
+            textDDAmount3.Text = ddConfig.DDAmount3;
+            textDDAmount2.Text = ddConfig.DDAmount2;
+            textDDAmount1.Text = ddConfig.DDAmount1;
+            textDDHttps.Text = ddConfig.DDHttps;
+            textDDPort.Text = ddConfig.DDPort;
+            textDDPath.Text = ddConfig.DDPath;
+            textDDUrl.Text = ddConfig.DDUrl;
+            textDDFlow.Text = ddConfig.DDFlow;
+            textDDTransaction.Text = ddConfig.DDTransaction;
+        }
+
+        private void CardlessViewDisplay()
+        {
+            textCardlessFisPrint.Text = cardlessConfig.CardlessFisPrint;
+            textCardlessFIS.Text = cardlessConfig.CardlessFIS;
+            textCardlessPopMoney.Text = cardlessConfig.CardlessPopMoney;
+            textCardlessOp1.Text = cardlessConfig.CardlessOp1;
+            textCardlessHTTP.Text = cardlessConfig.CardlessHTTP;
+            textCardlessPin4ID.Text = cardlessConfig.CardlessPin4ID;
+            textCardlessPin4Port.Text = cardlessConfig.CardlessPin4Port;
+            textCardlessPin4Path.Text = cardlessConfig.CardlessPin4Path;
+            textCardlessIP.Text = cardlessConfig.CardlessIP;
+            textCardlessPin4.Text = cardlessConfig.CardlessPin4;
+        }
+
+        /// <summary>
+        /// Export ATM Info: the boxes as CSV, with the row labels of AtmInfoView's export. AID rows 14
+        /// to 17 are written only when their box is not empty.
+        /// </summary>
+        private void button_ExportJnlListATM_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog frm = new SaveFileDialog();
+            frm.DefaultExt = ".CSV";
+            frm.Filter = "Comma-Separated Values file (.CSV)|*.CSV";
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    CsvCtl.ExportToCSVAtm(MakeATMInfoCSV(), frm.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+            }
+        }
+
+        private string MakeATMInfoCSV()
+        {
+            StringBuilder csv = new StringBuilder();
+            foreach (var row in new (string Label, TextBoxBase Box)[]
+            {
+                ("Serinal Number ,", textSerialNo),
+                ("Machine Type ,", textMachineType),
+                ("Board Type ,", textBoardType),
+                ("S/W Version ,", textSWVersion),
+                ("Operator PW Check SUM ,", textOpChkSum),
+                ("Service PW Check SUM ,", textServiceChkSum),
+                ("Service2 PW Check SUM ,", textService2ChkSum),
+                ("Service3 PW Check SUM ,", textService3ChkSum),
+                ("Master PW Check SUM ,", textMasterChkSum),
+                ("Speaker Vol ,", textSpeakerVol),
+                ("ADA Speaker ,", textADASpeakerVol),
+                ("Flicker Timer ,", textFlikerTimer),
+                ("Reboot Time ,", textRebootTimer),
+                ("Language English  ,", textEnglishEn),
+                ("Language French ,", textFrenchEn),
+                ("Language Spanish ,", textSpanishEn),
+                ("Language Korean ,", textKoreanEn),
+                ("MCR Type ,", textMCRType),
+                ("ISO1 CARD DATA READ ,", textISO1),
+                ("ISO2 CARD DATA READ ,", textISO2),
+                ("ISO3 CARD DATA READ ,", textISO3),
+                ("ATM IP ,", textAtmIp),
+                ("Subnet Mask ,", textSubnet),
+                ("GateWay ,", textGateWay),
+                ("DNS#1 ,", textDns1),
+                ("DNS#2 ,", textDns2),
+                ("PinPad Key Mode ,", textKeyMode),
+                ("Master Key Index ,", textKeyIndex),
+                ("MKEY#(00) Check Sum ,", textKeyChkSum0),
+                ("MKEY#(01) Check Sum  ,", textKeyChkSum1),
+                ("MKEY#(02) Check Sum  ,", textKeyChkSum2),
+                ("MKEY#(03) Check Sum  ,", textKeyChkSum3),
+                ("MKEY#(04) Check Sum  ,", textKeyChkSum4),
+                ("MKEY#(05) Check Sum  ,", textKeyChkSum5),
+                ("MKEY#(06) Check Sum  ,", textKeyChkSum6),
+                ("MKEY#(07) Check Sum  ,", textKeyChkSum7),
+                ("MKEY#(08) Check Sum  ,", textKeyChkSum8),
+                ("MKEY#(09) Check Sum  ,", textKeyChkSum9),
+                ("MKEY#(10) Check Sum  ,", textKeyChkSum10),
+                ("MKEY#(11) Check Sum  ,", textKeyChkSum11),
+                ("MKEY#(12) Check Sum  ,", textKeyChkSum12),
+                ("MKEY#(13) Check Sum  ,", textKeyChkSum13),
+                ("MKEY#(14) Check Sum  ,", textKeyChkSum14),
+                ("MKEY#(15) Check Sum  ,", textKeyChkSum15),
+                ("Terminal Number ,", textTerminalId),
+                ("Routing ID ,", textRoutingId),
+                ("Communication ,", textInterface),
+                ("SSL Data Format ,", textSSLDataFormat),
+                ("SSL Version ,", textSSlVersion),
+                ("SSL Certification ,", textSSlCertify),
+                ("Message Format ,", textMessageFormat),
+                ("Comm. Header ,", textCommHeader),
+                ("Status Monitor,", textStatusMonitor),
+                ("Use 12Seq Num ,", textUseSeq),
+                ("Use Tcp/Ip CRC ,", textTCPCrc),
+                ("Host IP#1 ,", textHostip1),
+                ("Host Port#1 ,", textHostPort1),
+                ("Host IP#2 ,", textHostip2),
+                ("Host Port#2 ,", textHostPort2),
+                ("Modem Phone1 ,", textPhone1),
+                ("Modem Phone2 ,", textPhone2),
+                ("Modem Speed ,", textModemSpeed),
+                ("Modem Sound ,", textModemSound),
+                ("Modem Init String ,", textModemInitString),
+                ("Connection Timeout ,", textRetryInteval),
+                ("Health Check Send ,", textHeealthSend),
+                ("Health Check Inteval ,", textHeealthInteval),
+                ("Health Check Door ,", textHeealthDoor),
+                ("Reversal On Host Err ,", textReversalErr),
+                ("Shcedule DayTotal,", textScheduleGet),
+                ("Schedule DayTotal Time ,", textScheduleTime),
+                ("Summary Log End of Day,", textSummaryLog),
+                ("Select Receipt ,", textSelReceiptEn),
+                ("Comm. Error Receipt ,", textComErrReceiptEn),
+                ("Transfer to Credit ,", textTranCreditEn),
+                ("Check Balance ,", textChkBalEn),
+                ("Dual Balance ,", textDualBalEn),
+                ("Balance Transaction ,", textBalTranEn),
+                ("Low Currency Check ,", textLowCurrencyEn),
+                ("Non Cash Enable,", textNonCashEn),
+                ("Type ,", textCashType),
+                ("Value,", textCashValue),
+                ("Free,", textCashFree),
+                ("Use EJ Upload,", textEjUpload),
+                ("Surcharge ,", textSurcharge),
+                ("Surcharge Owner ,", textSurchargeOwner),
+                ("Surcharge Use ,", textSurchargeUse),
+                ("Surcharge Amount ,", textSurchargeAmount),
+                ("Surcharge Percent ,", textSurchargePercent),
+                ("Master Access Only,", textSurchargeMaster),
+                ("Credit Surcharge Amt,", textCreditSurcharge),
+                ("Balance Fee Notice ,", textBalanceFeeNotice),
+                ("All Point Card Notice ,", textAllpointCard),
+                ("Welcome Message ,", textWelcome),
+                ("Receipt Header ON Receipt ,", textReceiptHeader),
+                ("L1 ,", textReceiptL1),
+                ("L2 ,", textReceiptL2),
+                ("L3 ,", textReceiptL3),
+                ("L4 ,", textReceiptL4),
+                ("EMV Enable ,", textEmvEn),
+                ("Fallback On Chip Err ,", textFallBackEn),
+                ("Common AID Auto Select ,", textAidAuto),
+                ("01. A0000006200620 ,", textAid1),
+                ("02. A0000001524010 ,", textAid2),
+                ("03. A0000000980840 ,", textAid3),
+                ("04. A00000002501 ,", textAid4),
+                ("05. A0000006200620 ,", textAid5),
+                ("06. A0000000651010 ,", textAid6),
+                ("07. A0000001523010 ,", textAid7),
+                ("08. A0000000038010 ,", textAid8),
+                ("09. A0000000032010 ,", textAid9),
+                ("10. A0000000031010 ,", textAid10),
+                ("11. A0000000046000 ,", textAid11),
+                ("12. A0000000043060 ,", textAid12),
+                ("13. A0000000041010 ,", textAid13),
+                ("14. A000000333010101 ,", textAid14),
+                ("15. A000000333010102 ,", textAid15),
+                ("16. A000000333010103 ,", textAid16),
+                ("17. A000000333010104 ,", textAid17),
+                ("Custom AID#01 ,", textCusAid1),
+                ("Custom AID#02 ,", textCusAid2),
+                ("Custom AID#03 ,", textCusAid3),
+                ("Custom AID#04 ,", textCusAid4),
+                ("Custom AID#05 ,", textCusAid5),
+                ("Custom AID#06 ,", textCusAid6),
+                ("Custom AID#07 ,", textCusAid7),
+                ("Custom AID#08 ,", textCusAid8),
+                ("Custom AID#09 ,", textCusAid9),
+                ("Custom AID#10 ,", textCusAid10),
+                ("Use Exrea Bin ,", textExtBinEn),
+                ("Extra Bin Title ,", textExtBinTitle),
+                ("Welcome ,", textBrWelcome),
+                ("Advertisement Timer ,", textAdvTimer),
+                ("Adv1 ,", textAdv1),
+                ("Adv2 ,", textAdv2),
+                ("Adv3 ,", textAdv3),
+                ("Adv4 ,", textAdv4),
+                ("Adv5 ,", textAdv5),
+                ("Adv6 ,", textAdv6),
+                ("Adv7 ,", textAdv7),
+                ("Adv8 ,", textAdv8),
+                ("Branding Option ,", textBrandEn),
+                ("Transaction ,", textBrTran),
+                ("Transaction Text ,", textBrTranText),
+                ("Thank you ,", textBrThk),
+                ("Thank you Text ,", textBrThkText),
+                ("RMS Device ,", textRmsDevice),
+                ("RMS Enable,", textRmsReceiving),
+                ("RMS Error Send ,", textRmsSendErr),
+                ("PW Check SUM,", textRmsPwCheckSum),
+                ("RMS Host IP,", textRmsAddr1),
+                ("RMS Host Port,", textRmsAddr2),
+                ("RMS Ring Count,", textRmsRingCount),
+                ("RMS Schedule ,", textRmsSchedule),
+                ("RMS Check Interval ,", textRmsCheckInteval),
+                ("RMS Start Time ,", textBoxRmsStartTime),
+                ("RMS Upload Once ,", textRmsUploadOnce),
+                ("RMS Jnl Send ,", textRmsJnlSend),
+                ("RMS Jnl Send Cnt ,", textRmsJnlCnt),
+                ("DCC Transaction ,", textDCCTran),
+                ("Jalvomex DCC,", textDccEn),
+                ("DCC Display Logo  ,", textDCCLogo),
+                ("DCC SSL Protocol  ,", textDCCSSL),
+                ("DCC Req PYC Table  ,", textDCCPYC),
+                ("DCC PYC Bin Count  ,", textDCCBinCnt),
+                ("DCC PYC Last Date  ,", textLastDate),
+                ("DCC PYC Last Update  ,", textLastUpdate),
+                ("DCC Host Trace Num  ,", textDCCTraceNum),
+                ("DCC Host Check Sum  ,", textDCCCheckSum),
+                ("DCC Host IP  ,", textDCCHostIP),
+                ("DCC Host Port  ,", textDCCHostPort),
+                ("DCC Host SSL/TLS  ,", textDCCSSlVer),
+                ("DCC Merchant ID  ,", textDCCMerchainID),
+                ("DCC Terminal ID  ,", textDCCTerminalID),
+                ("Donation Transaction  ,", textDDTransaction),
+                ("Donation Flow  ,", textDDFlow),
+                ("Donation URL  ,", textDDUrl),
+                ("Donation Path  ,", textDDPath),
+                ("Donation Port  ,", textDDPort),
+                ("Donation Https  ,", textDDHttps),
+                ("Donation Qutck Amount#1  ,", textDDAmount1),
+                ("Donation Qutck Amount#2  ,", textDDAmount2),
+                ("Donation Qutck Amount#3  ,", textDDAmount3),
+                ("Charity#1   ,", textCharityUse1),
+                ("Charity#1 Name ,", textCharity1),
+                ("Charity#1 ID  ,", textChrityID1),
+                ("Charity#2   ,", textCharityUse2),
+                ("Charity#2 Name ,", textCharity2),
+                ("Charity#2 ID  ,", textChrityID2),
+                ("Charity#3   ,", textCharityUse3),
+                ("Charity#3 Name ,", textCharity3),
+                ("Charity#3 ID  ,", textChrityID3),
+                ("Charity#4   ,", textCharityUse4),
+                ("Charity#4 Name ,", textCharity4),
+                ("Charity#4 ID  ,", textChrityID4),
+                ("Charity#5   ,", textCharityUse5),
+                ("Charity#5 Name ,", textCharity5),
+                ("Charity#5 ID  ,", textChrityID5),
+                ("Charity#6   ,", textCharityUse6),
+                ("Charity#6 Name ,", textCharity6),
+                ("Charity#6 ID  ,", textChrityID6),
+                ("Charity#7   ,", textCharityUse7),
+                ("Charity#7 Name ,", textCharity7),
+                ("Charity#7 ID  ,", textChrityID7),
+                ("Cash Pick-Up Service  ,", textCardlessPin4),
+                ("Cash Pick-Up IP  ,", textCardlessIP),
+                ("Cash Pick-Up Path  ,", textCardlessPin4Path),
+                ("Cash Pick-Up Port  ,", textCardlessPin4Port),
+                ("Cash Pick-Up CommandID  ,", textCardlessPin4ID),
+                ("Cash Pick-Up Https  ,", textCardlessHTTP),
+                ("NYCE Cardless Cash Service  ,", textCardlessFIS),
+                ("NYCE Cardless Cash Receipt Print ,", textCardlessFisPrint),
+                ("PopMoney Service  ,", textCardlessPopMoney),
+                ("Cardless Option 1  ,", textCardlessOp1),
+            })
+            {
+                if (row.Box.Text == "" && (row.Box == textAid14 || row.Box == textAid15 || row.Box == textAid16 || row.Box == textAid17))
+                {
+                    continue;
+                }
+                csv.AppendLine(row.Label + row.Box.Text);
+            }
+            return csv.ToString();
         }
     }
 }
