@@ -313,8 +313,8 @@ namespace EJViewer.Control
                     case "1": Jnlmodel.DetailType = "OPERATION - Change Denom of Cst 4"; break;
                 }
 
-                strB.Append(string.Format("{0,-25} :  {1}", "OLD DENOMINATION", int.Parse(detailData[0])));
-                strB.Append(string.Format("{0,-25} :  {1}", "NEW DENOMINATION", int.Parse(detailData[1])));
+                strB.AppendLine(string.Format("{0,-25} :  {1}", "OLD DENOMINATION", int.Parse(detailData[0])));
+                strB.AppendLine(string.Format("{0,-25} :  {1}", "NEW DENOMINATION", int.Parse(detailData[1])));
 
 
 

@@ -28,6 +28,7 @@ namespace EJViewer.Tests
             Assert.Contains("CASH DISPENSER FAULT", outOfService.Detail);
 
             Assert.Contains("$2.50", Parse("O", "3", "150 250").Detail);
+            Assert.Equal(2, Parse("O", "K", "5 10").Detail.Split(new[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries).Length);
             Assert.Null(Parse("O", "A", "0030"));
         }
 
