@@ -80,7 +80,9 @@ namespace EJViewer
             {
                 if (i == data.Length || data[i] == 0x0A)
                 {
-                    JnlModel model = JnlParserCtl.GetJnlList(data.Skip(start).Take(i - start).ToArray());
+                    byte[] record = new byte[i - start];
+                    Array.Copy(data, start, record, 0, record.Length);
+                    JnlModel model = JnlParserCtl.GetJnlList(record);
                     if (model != null)
                         list.Add(model);
                     start = i + 1;
