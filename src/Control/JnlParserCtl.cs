@@ -70,9 +70,9 @@ namespace EJViewer.Control
 
                 model.Index = slipNo;
 
-                // Parses with the current thread culture. Date text the culture cannot read
-                // throws, and the catch below turns that into null.
-                model.TotDateDime = DateTime.Parse(timeOfDay);
+                // Parses with the invariant culture, which reads month/day/year on every machine.
+                // Date text it cannot read throws, and the catch below turns that into null.
+                model.TotDateDime = DateTime.Parse(timeOfDay, System.Globalization.CultureInfo.InvariantCulture);
 
                 // Re-rendered with the invariant culture so the displayed Date and Time look the
                 // same on every machine.
@@ -195,7 +195,7 @@ namespace EJViewer.Control
                 strB.AppendLine(string.Format("{0,-10} :  {1}", "SET", set));
 
                 Jnlmodel.Remain = remain.ToString();
-                Jnlmodel.Subtraction = set.ToString();
+                Jnlmodel.Set = set.ToString();
 
                 return strB.ToString();
             }
@@ -464,8 +464,8 @@ namespace EJViewer.Control
             {
                 Jnlmodel.DetailType = "OPERATION - Sucharge Use Change";
 
-                strB.AppendLine(string.Format("{0:-10} :  {1}", "OLD", detailData[0]));
-                strB.AppendLine(string.Format("{0:-10} :  {1}", "NEW", detailData[1]));
+                strB.AppendLine(string.Format("{0,-10} :  {1}", "OLD", detailData[0]));
+                strB.AppendLine(string.Format("{0,-10} :  {1}", "NEW", detailData[1]));
 
                 return strB.ToString();
             }
@@ -473,7 +473,7 @@ namespace EJViewer.Control
             {
                 Jnlmodel.DetailType = "OPERATION - Change EPP(3.0) Mode";
 
-                strB.AppendLine(string.Format("{0:-8} :  {1}", "MODE", detailData[0]));
+                strB.AppendLine(string.Format("{0,-8} :  {1}", "MODE", detailData[0]));
 
                 return strB.ToString();
             }
@@ -512,7 +512,7 @@ namespace EJViewer.Control
             {
                 Jnlmodel.DetailType = "OPERATION - Door Status";
 
-                strB.AppendLine(string.Format("{0:-8} :  {1}", "DOOR", detailData[0]));
+                strB.AppendLine(string.Format("{0,-8} :  {1}", "DOOR", detailData[0]));
 
                 return strB.ToString();
             }
@@ -520,7 +520,7 @@ namespace EJViewer.Control
             {
                 Jnlmodel.DetailType = "OPERATION - Failed RMS Connection";
 
-                strB.AppendLine(string.Format("{0:-8} :  {1}", "ERROR CODE", detailData[0]));
+                strB.AppendLine(string.Format("{0,-8} :  {1}", "ERROR CODE", detailData[0]));
 
                 return strB.ToString();
             }
@@ -662,26 +662,26 @@ namespace EJViewer.Control
                     if (str.Contains("REQUESTED"))
                     {
                         string[] tempData = str.Split('$');
-                        // float.Parse uses the current culture, just as the date parse does.
-                        Jnlmodel.JnlTran.ReqestAmount = float.Parse(tempData[1]);
+                        // The journal writes dot-decimal amounts, read the same on every machine.
+                        Jnlmodel.JnlTran.ReqestAmount = float.Parse(tempData[1], System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     if (str.Contains("DISPENSED"))
                     {
                         string[] tempData = str.Split('$');
-                        Jnlmodel.JnlTran.DespenseAmount = float.Parse(tempData[1]);
+                        Jnlmodel.JnlTran.DespenseAmount = float.Parse(tempData[1], System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     if (str.Contains("SURCHARGE"))
                     {
                         string[] tempData = str.Split('$');
-                        Jnlmodel.JnlTran.SurchargeAmount = float.Parse(tempData[1]);
+                        Jnlmodel.JnlTran.SurchargeAmount = float.Parse(tempData[1], System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     if (str.Contains("DONATION AMOUNT"))
                     {
                         string[] tempData = str.Split('$');
-                        Jnlmodel.JnlTran.DonationAmount = float.Parse(tempData[1]);
+                        Jnlmodel.JnlTran.DonationAmount = float.Parse(tempData[1], System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     // An ERROR line is shown only when it splits into exactly three

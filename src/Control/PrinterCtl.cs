@@ -18,10 +18,12 @@ namespace EJViewer.Control
         public void StatisticsJnlPrint(string jnlStatistics, string atmSerialNo)
         {
             this.atmSerialNo = atmSerialNo;
-            // The page counter is reset for each new print job; the handler only counts up.
+            // The page counter is reset for each new print job and at the start of each pass
+            // through the document, so printing from the preview numbers its pages from 1 again.
             pageCount = 0;
             printPreviewDalog_JnlStatistics = new PrintPreviewDialog();
             printDocument_JnlStatistics = new PrintDocument();
+            printDocument_JnlStatistics.BeginPrint += (sender, e) => pageCount = 0;
             printDocument_JnlStatistics.PrintPage += new PrintPageEventHandler(printDocument_JnlStatistics_PrintPage);
             printDocument_JnlStatistics.DocumentName = "Journal Statistics Print";
             printDocument_JnlStatistics.DefaultPageSettings.Margins.Bottom = 100;
@@ -40,6 +42,8 @@ namespace EJViewer.Control
             printPreviewDalog_JnlStatistics.PrintPreviewControl.Zoom = 1.0;
             
             printPreviewDalog_JnlStatistics.ShowDialog();
+            printPreviewDalog_JnlStatistics.Dispose();
+            printDocument_JnlStatistics.Dispose();
         }
         /// <summary>
         /// Search journal print
@@ -50,6 +54,7 @@ namespace EJViewer.Control
             pageCount = 0;
             printPreviewDialog_JnlSelect = new PrintPreviewDialog();
             printDocument_JnlSelect = new PrintDocument();
+            printDocument_JnlSelect.BeginPrint += (sender, e) => pageCount = 0;
             printDocument_JnlSelect.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
             printDocument_JnlSelect.DocumentName = "Journal Select Print";
             printDocument_JnlSelect.DefaultPageSettings.Margins.Bottom = 100;
@@ -63,6 +68,8 @@ namespace EJViewer.Control
             printPreviewDialog_JnlSelect.PrintPreviewControl.Zoom = 1.0;
             
             printPreviewDialog_JnlSelect.ShowDialog();
+            printPreviewDialog_JnlSelect.Dispose();
+            printDocument_JnlSelect.Dispose();
         }
         /// <summary>
         /// Select Journal list
@@ -73,6 +80,7 @@ namespace EJViewer.Control
             pageCount = 0;
             printPreviewDalog_JnlAllList = new PrintPreviewDialog();
             printDocument_JnlAllList = new PrintDocument();
+            printDocument_JnlAllList.BeginPrint += (sender, e) => pageCount = 0;
             printDocument_JnlAllList.PrintPage += new PrintPageEventHandler(printDocument_JnlAllList_PrintPage);
             printDocument_JnlAllList.DocumentName = "Journal Select Print";
             printDocument_JnlAllList.DefaultPageSettings.Margins.Bottom = 100;
@@ -89,6 +97,8 @@ namespace EJViewer.Control
             printPreviewDalog_JnlAllList.PrintPreviewControl.Zoom = 1.0;
            
             printPreviewDalog_JnlAllList.ShowDialog();
+            printPreviewDalog_JnlAllList.Dispose();
+            printDocument_JnlAllList.Dispose();
         }
         /// <summary>
         ///  journal list print
@@ -143,9 +153,8 @@ namespace EJViewer.Control
                 // print.
                 stringToPrint = documentContents;
             }
-            // The counter only goes up and is reset only in the public print methods, so a second
-            // pass through the same document, such as printing from the preview, keeps counting
-            // from where the preview ended.
+            // The counter is reset when a pass through the document begins, so printing from the
+            // preview starts again at page 1.
             pageCount++;
             DateTime dt = DateTime.Now;
             Font fn = new Font(FontFamily.GenericMonospace, 10);

@@ -19,6 +19,7 @@ namespace EJViewer.Model
         public string Remain { get; set; }
         public string Addition { get; set; }
         public string Subtraction { get; set; }
+        public string Set { get; set; }
         public JnlTranModel JnlTran { get; set; }
 
         /// <summary>

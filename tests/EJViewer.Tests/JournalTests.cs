@@ -1,7 +1,10 @@
 using EJViewer.Control;
 using EJViewer.Model;
+using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace EJViewer.Tests
@@ -37,6 +40,29 @@ namespace EJViewer.Tests
             Assert.Contains("12/14/2026 09:00:00  TRANSACTION - Withdrawal", text);
             Assert.Contains("ERROR CODE 30002 ( RECEIPT PAPER LOW )", text);
             Assert.DoesNotContain("BALANCE INQUIRY", text);
+        }
+
+        [Fact]
+        public void PrintingFromThePreviewNumbersPagesFromOne()
+        {
+            var printer = new PrinterCtl();
+            var pageNumbers = new List<int>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                timer.Stop();
+                PrintDocument document = TestData.Control<PrintDocument>(printer, "printDocument_JnlAllList");
+                document.PrintPage += (d, page) => pageNumbers.Add(TestData.Control<int>(printer, "pageCount"));
+                document.PrintController = new PreviewPrintController();
+                document.Print();
+                document.Print();
+                TestData.Control<PrintPreviewDialog>(printer, "printPreviewDalog_JnlAllList").Close();
+            };
+            timer.Start();
+
+            printer.SelectJnlListPrint(Program.JournalList(Program.ReadJournal(ejFile)), "SN001");
+
+            Assert.Equal(new[] { 1, 1 }, pageNumbers);
         }
 
         [Fact]
