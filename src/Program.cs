@@ -121,8 +121,8 @@ namespace EJViewer
                 string name = TranTypeNames.ContainsKey(group.Key) ? TranTypeNames[group.Key] : "OTHER";
                 strB.AppendLine(string.Format("{0,-23} :  {1}", "COUNT OF " + name, group.Count()));
             }
-            strB.AppendLine(string.Format("{0,-23} :  ${1:0.00}", "AMOUNT OF REQUESTED", trans.Sum(t => t.ReqestAmount)));
-            strB.AppendLine(string.Format("{0,-23} :  ${1:0.00}", "AMOUNT OF DISPENSED", trans.Sum(t => t.DespenseAmount)));
+            strB.AppendLine(string.Format("{0,-23} :  ${1:0.00}", "AMOUNT OF REQUESTED", trans.Sum(t => t.RequestAmount)));
+            strB.AppendLine(string.Format("{0,-23} :  ${1:0.00}", "AMOUNT OF DISPENSED", trans.Sum(t => t.DispenseAmount)));
             strB.AppendLine(string.Format("{0,-23} :  ${1:0.00}", "AMOUNT OF SURCHARGE", trans.Sum(t => t.SurchargeAmount)));
             strB.AppendLine(string.Format("{0,-23} :  ${1:0.00}", "AMOUNT OF DONATION", trans.Sum(t => t.DonationAmount)));
             return strB.ToString();

@@ -46,14 +46,14 @@ namespace EJViewer.Control
                 string slipNo = str.Substring(position, 6);
                 position += 6;
 
-                string timeA = str.Substring(position, 10);
+                string date = str.Substring(position, 10);
                 position += 10;
 
                 // The date and time are joined with a space so DateTime.Parse reads them as one
                 // value, e.g. a 10-char date plus "13:05:22".
-                string timeB = str.Substring(position, 8);
+                string time = str.Substring(position, 8);
 
-                string timeOfDay = timeA + " " + timeB;
+                string dateTime = date + " " + time;
 
                 // The position now stands at 25, the subtype character. The detail starts at 26.
                 position += 8;
@@ -72,12 +72,12 @@ namespace EJViewer.Control
 
                 // Parses with the invariant culture, which reads month/day/year on every machine.
                 // Date text it cannot read throws, and the catch below turns that into null.
-                model.TotDateDime = DateTime.Parse(timeOfDay, System.Globalization.CultureInfo.InvariantCulture);
+                model.TotDateTime = DateTime.Parse(dateTime, System.Globalization.CultureInfo.InvariantCulture);
 
                 // Re-rendered with the invariant culture so the displayed Date and Time look the
                 // same on every machine.
-                model.Date = model.TotDateDime.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                model.Time = model.TotDateDime.ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                model.Date = model.TotDateTime.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                model.Time = model.TotDateTime.ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
 
                 model.Type = jnlType;
                 model.SubType = jnlSubType;
@@ -118,17 +118,17 @@ namespace EJViewer.Control
             // set. Each carries "remain added" as the first two fields.
             if (subType == "A" || subType == "B" || subType == "C" || subType == "D")
             {
-                int catNo = -1;
+                int cassetteNo = -1;
 
                 switch (subType)
                 {
-                    case "A": catNo = 1; break;
-                    case "B": catNo = 2; break;
-                    case "C": catNo = 3; break;
-                    case "D": catNo = 4; break;
+                    case "A": cassetteNo = 1; break;
+                    case "B": cassetteNo = 2; break;
+                    case "C": cassetteNo = 3; break;
+                    case "D": cassetteNo = 4; break;
                 }
 
-                string jnlType = "OPERATION - Add Cassette " + catNo;
+                string jnlType = "OPERATION - Add Cassette " + cassetteNo;
 
                 Jnlmodel.DetailType = jnlType;
 
@@ -146,17 +146,17 @@ namespace EJViewer.Control
             }
             else if (subType == "a" || subType == "b" || subType == "c" || subType == "d")
             {
-                int catNo = -1;
+                int cassetteNo = -1;
 
                 switch (subType)
                 {
-                    case "a": catNo = 1; break;
-                    case "b": catNo = 2; break;
-                    case "c": catNo = 3; break;
-                    case "d": catNo = 4; break;
+                    case "a": cassetteNo = 1; break;
+                    case "b": cassetteNo = 2; break;
+                    case "c": cassetteNo = 3; break;
+                    case "d": cassetteNo = 4; break;
                 }
 
-                string jnlType = "OPERATION - Subtract Cassette " + catNo;
+                string jnlType = "OPERATION - Subtract Cassette " + cassetteNo;
 
                 Jnlmodel.DetailType = jnlType;
 
@@ -174,17 +174,17 @@ namespace EJViewer.Control
             }
             else if (subType == "e" || subType == "f" || subType == "g" || subType == "h")
             {
-                int catNo = -1;
+                int cassetteNo = -1;
 
                 switch (subType)
                 {
-                    case "e": catNo = 1; break;
-                    case "f": catNo = 2; break;
-                    case "g": catNo = 3; break;
-                    case "h": catNo = 4; break;
+                    case "e": cassetteNo = 1; break;
+                    case "f": cassetteNo = 2; break;
+                    case "g": cassetteNo = 3; break;
+                    case "h": cassetteNo = 4; break;
                 }
 
-                string jnlType = "OPERATION - Set Cassette " + catNo;
+                string jnlType = "OPERATION - Set Cassette " + cassetteNo;
 
                 Jnlmodel.DetailType = jnlType;
 
@@ -216,7 +216,7 @@ namespace EJViewer.Control
                 strB.AppendLine(string.Format("{0, -10} : {1} ", "TODAY", detailData[1].Replace(",", " , ")));
 
                 strB.AppendLine("");
-                strB.AppendLine(string.Format("-------  TERMINAL  -------"));
+                strB.AppendLine("-------  TERMINAL  -------");
 
                 strB.AppendLine(string.Format("{0,-23} :  {1}", "COUNT OF WITHDRAWAL", int.Parse(detailData[3])));
                 strB.AppendLine(string.Format("{0,-23} :  {1}", "COUNT OF BALANCE", int.Parse(detailData[4])));
@@ -232,7 +232,7 @@ namespace EJViewer.Control
                 strB.AppendLine(string.Format("{0,-23} :  ${1:0.00}", "AMOUNT OF NON-CASH", 0.01 * int.Parse(detailData[8])));
                 strB.AppendLine(string.Format("{0,-23} :  ${1:0.00}", "AMOUNT OF SURCHARGE", 0.01 * int.Parse(detailData[9])));
                 strB.AppendLine("");
-                strB.AppendLine(string.Format("-------  HOST  -------"));
+                strB.AppendLine("-------  HOST  -------");
                 strB.AppendLine(string.Format("{0,-23} :  {1}", "COUNT OF WITHDRAWAL", int.Parse(detailData[10])));
                 strB.AppendLine(string.Format("{0,-23} :  {1}", "COUNT OF BALANCE", int.Parse(detailData[11])));
                 strB.AppendLine(string.Format("{0,-23} :  {1}", "COUNT OF TRANSFER", int.Parse(detailData[12])));
@@ -663,13 +663,13 @@ namespace EJViewer.Control
                     {
                         string[] tempData = str.Split('$');
                         // The journal writes dot-decimal amounts, read the same on every machine.
-                        Jnlmodel.JnlTran.ReqestAmount = float.Parse(tempData[1], System.Globalization.CultureInfo.InvariantCulture);
+                        Jnlmodel.JnlTran.RequestAmount = float.Parse(tempData[1], System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     if (str.Contains("DISPENSED"))
                     {
                         string[] tempData = str.Split('$');
-                        Jnlmodel.JnlTran.DespenseAmount = float.Parse(tempData[1], System.Globalization.CultureInfo.InvariantCulture);
+                        Jnlmodel.JnlTran.DispenseAmount = float.Parse(tempData[1], System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     if (str.Contains("SURCHARGE"))
@@ -691,12 +691,12 @@ namespace EJViewer.Control
                     if (str.Contains("ERROR"))
                     {
                         string strLine = str;
-                        string[] carriageData = strLine.Split(' ');
+                        string[] errorData = strLine.Split(' ');
 
-                        if (carriageData.Length == 3 && ErrorInfo.GetErrorInfo(carriageData[2]).ErrorDesc != "")
+                        if (errorData.Length == 3 && ErrorInfo.GetErrorInfo(errorData[2]).ErrorDesc != "")
                         {
-                            strLine = strLine + " ( " + ErrorInfo.GetErrorInfo(carriageData[2]).ErrorDesc + " )";
-                            Jnlmodel.ErrorCode = carriageData[2];
+                            strLine = strLine + " ( " + ErrorInfo.GetErrorInfo(errorData[2]).ErrorDesc + " )";
+                            Jnlmodel.ErrorCode = errorData[2];
                             strB.AppendLine(strLine.TrimStart(' '));
                         }
 

@@ -21,7 +21,7 @@ namespace EJViewer.Control
             // The page counter is reset for each new print job and at the start of each pass
             // through the document, so printing from the preview numbers its pages from 1 again.
             pageCount = 0;
-            printPreviewDalog_JnlStatistics = new PrintPreviewDialog();
+            printPreviewDialog_JnlStatistics = new PrintPreviewDialog();
             printDocument_JnlStatistics = new PrintDocument();
             printDocument_JnlStatistics.BeginPrint += (sender, e) => pageCount = 0;
             printDocument_JnlStatistics.PrintPage += new PrintPageEventHandler(printDocument_JnlStatistics_PrintPage);
@@ -35,14 +35,14 @@ namespace EJViewer.Control
             this.documentContents = jnlStatistics;
 
             this.stringToPrint = documentContents;
-            printPreviewDalog_JnlStatistics.Document = printDocument_JnlStatistics;
+            printPreviewDialog_JnlStatistics.Document = printDocument_JnlStatistics;
             // Scale grows the preview window by 2.3 times in each direction, while Zoom 1.0 shows
             // the page at its real size.
-            printPreviewDalog_JnlStatistics.Scale(new SizeF(2.3f, 2.3f));
-            printPreviewDalog_JnlStatistics.PrintPreviewControl.Zoom = 1.0;
+            printPreviewDialog_JnlStatistics.Scale(new SizeF(2.3f, 2.3f));
+            printPreviewDialog_JnlStatistics.PrintPreviewControl.Zoom = 1.0;
             
-            printPreviewDalog_JnlStatistics.ShowDialog();
-            printPreviewDalog_JnlStatistics.Dispose();
+            printPreviewDialog_JnlStatistics.ShowDialog();
+            printPreviewDialog_JnlStatistics.Dispose();
             printDocument_JnlStatistics.Dispose();
         }
         /// <summary>
@@ -55,7 +55,7 @@ namespace EJViewer.Control
             printPreviewDialog_JnlSelect = new PrintPreviewDialog();
             printDocument_JnlSelect = new PrintDocument();
             printDocument_JnlSelect.BeginPrint += (sender, e) => pageCount = 0;
-            printDocument_JnlSelect.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
+            printDocument_JnlSelect.PrintPage += new PrintPageEventHandler(printDocument_JnlSelect_PrintPage);
             printDocument_JnlSelect.DocumentName = "Journal Select Print";
             printDocument_JnlSelect.DefaultPageSettings.Margins.Bottom = 100;
             printDocument_JnlSelect.DefaultPageSettings.Margins.Left = 30;
@@ -78,7 +78,7 @@ namespace EJViewer.Control
         {
             this.atmSerialNo = atmSerialNo;
             pageCount = 0;
-            printPreviewDalog_JnlAllList = new PrintPreviewDialog();
+            printPreviewDialog_JnlAllList = new PrintPreviewDialog();
             printDocument_JnlAllList = new PrintDocument();
             printDocument_JnlAllList.BeginPrint += (sender, e) => pageCount = 0;
             printDocument_JnlAllList.PrintPage += new PrintPageEventHandler(printDocument_JnlAllList_PrintPage);
@@ -92,12 +92,12 @@ namespace EJViewer.Control
             this.documentContents = jnlData;
 
             this.stringToPrint = documentContents;
-            printPreviewDalog_JnlAllList.Document = printDocument_JnlAllList;
-            printPreviewDalog_JnlAllList.Scale(new SizeF(2.3f, 2.3f));
-            printPreviewDalog_JnlAllList.PrintPreviewControl.Zoom = 1.0;
+            printPreviewDialog_JnlAllList.Document = printDocument_JnlAllList;
+            printPreviewDialog_JnlAllList.Scale(new SizeF(2.3f, 2.3f));
+            printPreviewDialog_JnlAllList.PrintPreviewControl.Zoom = 1.0;
            
-            printPreviewDalog_JnlAllList.ShowDialog();
-            printPreviewDalog_JnlAllList.Dispose();
+            printPreviewDialog_JnlAllList.ShowDialog();
+            printPreviewDialog_JnlAllList.Dispose();
             printDocument_JnlAllList.Dispose();
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace EJViewer.Control
             
             Font font = new Font(FontFamily.GenericMonospace, 10);
             
-            string jnlContent = string.Format("{0}", "Journal Data");
+            string jnlContent = "Journal Data";
             e.Graphics.DrawString(jnlContent, new Font("Malgun Gothic", 12, FontStyle.Bold), Brushes.Black, 360, 50);
 
             jnlContent = string.Format("{0,-10}: {1}", "ATM S/No", atmSerialNo);
@@ -167,7 +167,7 @@ namespace EJViewer.Control
         /// <summary>
         /// Journal print
         /// </summary>
-        void printDocument1_PrintPage(Object sender, PrintPageEventArgs e)
+        void printDocument_JnlSelect_PrintPage(Object sender, PrintPageEventArgs e)
         {
             int charactersOnPage = 0;
             int linesPerPage = 0;
@@ -175,7 +175,7 @@ namespace EJViewer.Control
             
             Font font = new Font(FontFamily.GenericMonospace,10);
          
-            string jnlContent = string.Format("{0}","Journal Data");
+            string jnlContent = "Journal Data";
             e.Graphics.DrawString(jnlContent, new Font("Malgun Gothic", 12, FontStyle.Bold), Brushes.Black,360,50);
             jnlContent = string.Format("{0,-10}: {1}","ATM S/No",atmSerialNo);
             e.Graphics.DrawString(jnlContent, new Font("Malgun Gothic", 10, FontStyle.Bold), Brushes.Black, 600, 60);
@@ -220,7 +220,7 @@ namespace EJViewer.Control
             
             Font font = new Font(FontFamily.GenericMonospace,10);
          
-            string jnlContent = string.Format("{0}","Journal Statistics");
+            string jnlContent = "Journal Statistics";
             e.Graphics.DrawString(jnlContent, new Font("Malgun Gothic", 12, FontStyle.Bold), Brushes.Black,360,50);
             jnlContent = string.Format("{0,-10}: {1}","ATM S/No",atmSerialNo);
             e.Graphics.DrawString(jnlContent, new Font("Malgun Gothic", 10, FontStyle.Bold), Brushes.Black, 600, 60);
@@ -254,9 +254,9 @@ namespace EJViewer.Control
 
         private PrintPreviewDialog printPreviewDialog_JnlSelect;
         private PrintDocument printDocument_JnlSelect;
-        private PrintPreviewDialog printPreviewDalog_JnlAllList;
+        private PrintPreviewDialog printPreviewDialog_JnlAllList;
         private PrintDocument printDocument_JnlAllList;
-        private PrintPreviewDialog printPreviewDalog_JnlStatistics;
+        private PrintPreviewDialog printPreviewDialog_JnlStatistics;
         private PrintDocument printDocument_JnlStatistics;
         private string documentContents = "";
         private string atmSerialNo = "";

@@ -31,7 +31,7 @@ namespace EJViewer.Model
         public static NetConfig GetNetConfigInstance() => instance.NetConfig;
         public static DCCConfig GetDccConfigInstance() => instance.DCCConfig;
         public static DDConfig GetDDConfigInstance() => instance.DDConfig;
-        public static CardLessConfig GetCardlessConfigInstnace() => instance.CardLessConfig;
+        public static CardLessConfig GetCardlessConfigInstance() => instance.CardLessConfig;
         public static CustomCoupon GetCustomCouponInstance() => instance.CustomCoupon;
     }
 }

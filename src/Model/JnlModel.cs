@@ -10,7 +10,7 @@ namespace EJViewer.Model
         public string Index { get; set; }
         public string Date { get; set; }
         public string Time { get; set; }
-        public DateTime TotDateDime { get; set; }
+        public DateTime TotDateTime { get; set; }
         public string Type { get; set; }
         public string SubType { get; set; }
         public string Detail { get; set; }
@@ -28,8 +28,8 @@ namespace EJViewer.Model
         public class JnlTranModel
         {
             public int TranType { get; set; }
-            public float ReqestAmount { get; set; }
-            public float DespenseAmount { get; set; }
+            public float RequestAmount { get; set; }
+            public float DispenseAmount { get; set; }
             public float SurchargeAmount { get; set; }
             public float DonationAmount { get; set; }
         }

@@ -26,8 +26,8 @@ namespace EJViewer.Model
             }
         }
 
-        public static Statistics GetStatisInstance() => instance.Statistics;
-        public static Reject GetRejectInatance() => instance.Reject;
+        public static Statistics GetStatisticsInstance() => instance.Statistics;
+        public static Reject GetRejectInstance() => instance.Reject;
         public static CashLog GetCashLogInstance() => instance.CashLog;
         public static EventLog GetEventLogInstance() => instance.EventLog;
         public static CassetteInfo GetCassetteInstance() => instance.CassetteInfo;

@@ -598,13 +598,12 @@ namespace EJViewer.UI
             netConfig = AtmInfo.GetNetConfigInstance();
             dccConfig = AtmInfo.GetDccConfigInstance();
             ddConfig = AtmInfo.GetDDConfigInstance();
-            // The method name is spelled as AtmInfo declares it.
-            cardlessConfig = AtmInfo.GetCardlessConfigInstnace();
+            cardlessConfig = AtmInfo.GetCardlessConfigInstance();
             // Each tab is filled once, here, from the settings held when the form opens. Nothing
             // shown refreshes the tabs afterwards, so a change to the settings made after
             // construction does not appear until a new form is opened. An exception in any of
             // these calls escapes the constructor, and the form is never returned to the caller.
-            this.SystemViweDisplay();
+            this.SystemViewDisplay();
             this.CustomerViewDisplay();
             this.TransactionViewDisplay();
             this.ConnectionViewDisplay();
@@ -619,7 +618,7 @@ namespace EJViewer.UI
             this.CardlessViewDisplay();
         }
 
-        private void SystemViweDisplay()
+        private void SystemViewDisplay()
         {
             textSerialNo.Text = sysConfig.SerialNo;
             textMasterChkSum.Text = sysConfig.MasterChkSum;

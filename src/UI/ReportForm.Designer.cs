@@ -37,7 +37,7 @@ namespace EJViewer.UI
             this.dataGridViewError = new System.Windows.Forms.DataGridView();
             this.panel4 = new System.Windows.Forms.Panel();
             this.label20 = new System.Windows.Forms.Label();
-            this.textErrorSrart = new System.Windows.Forms.TextBox();
+            this.textErrorStart = new System.Windows.Forms.TextBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.label15 = new System.Windows.Forms.Label();
             this.textRejectShortNote = new System.Windows.Forms.TextBox();
@@ -57,14 +57,14 @@ namespace EJViewer.UI
             this.label14 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.textNoneCashAmount = new System.Windows.Forms.TextBox();
+            this.textNonCashAmount = new System.Windows.Forms.TextBox();
             this.textSurchargeAmount = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.textDispenseAmount = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
-            this.textNoneCashDay = new System.Windows.Forms.TextBox();
+            this.textNonCashDay = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.textTrensferDay = new System.Windows.Forms.TextBox();
+            this.textTransferDay = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.textBalanceDay = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
@@ -73,7 +73,7 @@ namespace EJViewer.UI
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.panel2 = new System.Windows.Forms.Panel();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.dataGridViewEventhLog = new System.Windows.Forms.DataGridView();
+            this.dataGridViewEventLog = new System.Windows.Forms.DataGridView();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.dataGridViewCashLog = new System.Windows.Forms.DataGridView();
             this.tabPage3 = new System.Windows.Forms.TabPage();
@@ -85,7 +85,7 @@ namespace EJViewer.UI
             this.label39 = new System.Windows.Forms.Label();
             this.textDayTotalNonCashAmt = new System.Windows.Forms.TextBox();
             this.label38 = new System.Windows.Forms.Label();
-            this.textDayToalDispenseAmt = new System.Windows.Forms.TextBox();
+            this.textDayTotalDispenseAmt = new System.Windows.Forms.TextBox();
             this.label37 = new System.Windows.Forms.Label();
             this.textDayTotalNonCashCnt = new System.Windows.Forms.TextBox();
             this.label36 = new System.Windows.Forms.Label();
@@ -166,7 +166,7 @@ namespace EJViewer.UI
             this.tabPage2.SuspendLayout();
             this.panel2.SuspendLayout();
             this.groupBox4.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEventhLog)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEventLog)).BeginInit();
             this.groupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewCashLog)).BeginInit();
             this.tabPage3.SuspendLayout();
@@ -261,7 +261,7 @@ namespace EJViewer.UI
             // panel4
             // 
             this.panel4.Controls.Add(this.label20);
-            this.panel4.Controls.Add(this.textErrorSrart);
+            this.panel4.Controls.Add(this.textErrorStart);
             this.panel4.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel4.Location = new System.Drawing.Point(3, 19);
             this.panel4.Name = "panel4";
@@ -277,13 +277,13 @@ namespace EJViewer.UI
             this.label20.TabIndex = 3;
             this.label20.Text = "START : ";
             // 
-            // textErrorSrart
+            // textErrorStart
             // 
-            this.textErrorSrart.Location = new System.Drawing.Point(73, 10);
-            this.textErrorSrart.Name = "textErrorSrart";
-            this.textErrorSrart.ReadOnly = true;
-            this.textErrorSrart.Size = new System.Drawing.Size(144, 23);
-            this.textErrorSrart.TabIndex = 4;
+            this.textErrorStart.Location = new System.Drawing.Point(73, 10);
+            this.textErrorStart.Name = "textErrorStart";
+            this.textErrorStart.ReadOnly = true;
+            this.textErrorStart.Size = new System.Drawing.Size(144, 23);
+            this.textErrorStart.TabIndex = 4;
             // 
             // groupBox2
             // 
@@ -449,14 +449,14 @@ namespace EJViewer.UI
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.label7);
-            this.groupBox1.Controls.Add(this.textNoneCashAmount);
+            this.groupBox1.Controls.Add(this.textNonCashAmount);
             this.groupBox1.Controls.Add(this.textSurchargeAmount);
             this.groupBox1.Controls.Add(this.label6);
             this.groupBox1.Controls.Add(this.textDispenseAmount);
             this.groupBox1.Controls.Add(this.label5);
-            this.groupBox1.Controls.Add(this.textNoneCashDay);
+            this.groupBox1.Controls.Add(this.textNonCashDay);
             this.groupBox1.Controls.Add(this.label4);
-            this.groupBox1.Controls.Add(this.textTrensferDay);
+            this.groupBox1.Controls.Add(this.textTransferDay);
             this.groupBox1.Controls.Add(this.label3);
             this.groupBox1.Controls.Add(this.textBalanceDay);
             this.groupBox1.Controls.Add(this.label2);
@@ -478,13 +478,13 @@ namespace EJViewer.UI
             this.label7.TabIndex = 13;
             this.label7.Text = "NON CASH AMOUNT/DAY :";
             // 
-            // textNoneCashAmount
+            // textNonCashAmount
             // 
-            this.textNoneCashAmount.Location = new System.Drawing.Point(194, 149);
-            this.textNoneCashAmount.Name = "textNoneCashAmount";
-            this.textNoneCashAmount.ReadOnly = true;
-            this.textNoneCashAmount.Size = new System.Drawing.Size(91, 23);
-            this.textNoneCashAmount.TabIndex = 12;
+            this.textNonCashAmount.Location = new System.Drawing.Point(194, 149);
+            this.textNonCashAmount.Name = "textNonCashAmount";
+            this.textNonCashAmount.ReadOnly = true;
+            this.textNonCashAmount.Size = new System.Drawing.Size(91, 23);
+            this.textNonCashAmount.TabIndex = 12;
             // 
             // textSurchargeAmount
             // 
@@ -520,13 +520,13 @@ namespace EJViewer.UI
             this.label5.TabIndex = 8;
             this.label5.Text = "DISPENSE AMOUNT/DAY :";
             // 
-            // textNoneCashDay
+            // textNonCashDay
             // 
-            this.textNoneCashDay.Location = new System.Drawing.Point(194, 97);
-            this.textNoneCashDay.Name = "textNoneCashDay";
-            this.textNoneCashDay.ReadOnly = true;
-            this.textNoneCashDay.Size = new System.Drawing.Size(91, 23);
-            this.textNoneCashDay.TabIndex = 7;
+            this.textNonCashDay.Location = new System.Drawing.Point(194, 97);
+            this.textNonCashDay.Name = "textNonCashDay";
+            this.textNonCashDay.ReadOnly = true;
+            this.textNonCashDay.Size = new System.Drawing.Size(91, 23);
+            this.textNonCashDay.TabIndex = 7;
             // 
             // label4
             // 
@@ -537,13 +537,13 @@ namespace EJViewer.UI
             this.label4.TabIndex = 6;
             this.label4.Text = "NON CASH   TR#/DAY :";
             // 
-            // textTrensferDay
+            // textTransferDay
             // 
-            this.textTrensferDay.Location = new System.Drawing.Point(194, 71);
-            this.textTrensferDay.Name = "textTrensferDay";
-            this.textTrensferDay.ReadOnly = true;
-            this.textTrensferDay.Size = new System.Drawing.Size(91, 23);
-            this.textTrensferDay.TabIndex = 5;
+            this.textTransferDay.Location = new System.Drawing.Point(194, 71);
+            this.textTransferDay.Name = "textTransferDay";
+            this.textTransferDay.ReadOnly = true;
+            this.textTransferDay.Size = new System.Drawing.Size(91, 23);
+            this.textTransferDay.TabIndex = 5;
             // 
             // label3
             // 
@@ -616,7 +616,7 @@ namespace EJViewer.UI
             this.groupBox4.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
             this.groupBox4.AutoSize = true;
-            this.groupBox4.Controls.Add(this.dataGridViewEventhLog);
+            this.groupBox4.Controls.Add(this.dataGridViewEventLog);
             this.groupBox4.Location = new System.Drawing.Point(528, 12);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(321, 514);
@@ -624,22 +624,22 @@ namespace EJViewer.UI
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "EVENT LOG";
             // 
-            // dataGridViewEventhLog
+            // dataGridViewEventLog
             // 
-            this.dataGridViewEventhLog.AllowUserToResizeRows = false;
-            this.dataGridViewEventhLog.BackgroundColor = System.Drawing.Color.WhiteSmoke;
-            this.dataGridViewEventhLog.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dataGridViewEventhLog.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridViewEventhLog.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridViewEventhLog.Location = new System.Drawing.Point(3, 19);
-            this.dataGridViewEventhLog.MultiSelect = false;
-            this.dataGridViewEventhLog.Name = "dataGridViewEventhLog";
-            this.dataGridViewEventhLog.ReadOnly = true;
-            this.dataGridViewEventhLog.RowHeadersVisible = false;
-            this.dataGridViewEventhLog.RowTemplate.Height = 23;
-            this.dataGridViewEventhLog.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridViewEventhLog.Size = new System.Drawing.Size(315, 492);
-            this.dataGridViewEventhLog.TabIndex = 1;
+            this.dataGridViewEventLog.AllowUserToResizeRows = false;
+            this.dataGridViewEventLog.BackgroundColor = System.Drawing.Color.WhiteSmoke;
+            this.dataGridViewEventLog.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dataGridViewEventLog.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridViewEventLog.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridViewEventLog.Location = new System.Drawing.Point(3, 19);
+            this.dataGridViewEventLog.MultiSelect = false;
+            this.dataGridViewEventLog.Name = "dataGridViewEventLog";
+            this.dataGridViewEventLog.ReadOnly = true;
+            this.dataGridViewEventLog.RowHeadersVisible = false;
+            this.dataGridViewEventLog.RowTemplate.Height = 23;
+            this.dataGridViewEventLog.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridViewEventLog.Size = new System.Drawing.Size(315, 492);
+            this.dataGridViewEventLog.TabIndex = 1;
             // 
             // groupBox3
             // 
@@ -705,7 +705,7 @@ namespace EJViewer.UI
             this.groupBox11.Controls.Add(this.label39);
             this.groupBox11.Controls.Add(this.textDayTotalNonCashAmt);
             this.groupBox11.Controls.Add(this.label38);
-            this.groupBox11.Controls.Add(this.textDayToalDispenseAmt);
+            this.groupBox11.Controls.Add(this.textDayTotalDispenseAmt);
             this.groupBox11.Controls.Add(this.label37);
             this.groupBox11.Controls.Add(this.textDayTotalNonCashCnt);
             this.groupBox11.Controls.Add(this.label36);
@@ -773,13 +773,13 @@ namespace EJViewer.UI
             this.label38.TabIndex = 34;
             this.label38.Text = "Amount of Non-Cash : ";
             // 
-            // textDayToalDispenseAmt
+            // textDayTotalDispenseAmt
             // 
-            this.textDayToalDispenseAmt.Location = new System.Drawing.Point(146, 165);
-            this.textDayToalDispenseAmt.Name = "textDayToalDispenseAmt";
-            this.textDayToalDispenseAmt.ReadOnly = true;
-            this.textDayToalDispenseAmt.Size = new System.Drawing.Size(82, 23);
-            this.textDayToalDispenseAmt.TabIndex = 33;
+            this.textDayTotalDispenseAmt.Location = new System.Drawing.Point(146, 165);
+            this.textDayTotalDispenseAmt.Name = "textDayTotalDispenseAmt";
+            this.textDayTotalDispenseAmt.ReadOnly = true;
+            this.textDayTotalDispenseAmt.Size = new System.Drawing.Size(82, 23);
+            this.textDayTotalDispenseAmt.TabIndex = 33;
             // 
             // label37
             // 
@@ -1444,7 +1444,7 @@ namespace EJViewer.UI
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.groupBox4.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEventhLog)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEventLog)).EndInit();
             this.groupBox3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewCashLog)).EndInit();
             this.tabPage3.ResumeLayout(false);
@@ -1480,14 +1480,14 @@ namespace EJViewer.UI
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.TextBox textNoneCashAmount;
+        private System.Windows.Forms.TextBox textNonCashAmount;
         private System.Windows.Forms.TextBox textSurchargeAmount;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox textDispenseAmount;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.TextBox textNoneCashDay;
+        private System.Windows.Forms.TextBox textNonCashDay;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TextBox textTrensferDay;
+        private System.Windows.Forms.TextBox textTransferDay;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox textBalanceDay;
         private System.Windows.Forms.Label label2;
@@ -1514,7 +1514,7 @@ namespace EJViewer.UI
         private System.Windows.Forms.DataGridView dataGridViewCashLog;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.GroupBox groupBox4;
-        private System.Windows.Forms.DataGridView dataGridViewEventhLog;
+        private System.Windows.Forms.DataGridView dataGridViewEventLog;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.GroupBox groupBox5;
@@ -1556,12 +1556,12 @@ namespace EJViewer.UI
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.GroupBox groupBox10;
         private System.Windows.Forms.DataGridView dataGridViewError;
-        private System.Windows.Forms.TextBox textErrorSrart;
+        private System.Windows.Forms.TextBox textErrorStart;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.GroupBox groupBox11;
-        private System.Windows.Forms.TextBox textDayToalDispenseAmt;
+        private System.Windows.Forms.TextBox textDayTotalDispenseAmt;
         private System.Windows.Forms.Label label37;
         private System.Windows.Forms.TextBox textDayTotalNonCashCnt;
         private System.Windows.Forms.Label label36;

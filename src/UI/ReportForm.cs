@@ -25,8 +25,8 @@ namespace EJViewer.UI
         {
             InitializeComponent();
 
-            statistics = ReportInfo.GetStatisInstance();
-            reject = ReportInfo.GetRejectInatance();
+            statistics = ReportInfo.GetStatisticsInstance();
+            reject = ReportInfo.GetRejectInstance();
 
             cashlog = ReportInfo.GetCashLogInstance();
             eventlog = ReportInfo.GetEventLogInstance();
@@ -50,12 +50,12 @@ namespace EJViewer.UI
 
             textWithdrawalDay.Text = string.Format("{0:0.00}", (statistics.CountWithdrawal * 0.01));
             textBalanceDay.Text = string.Format("{0:0.00}", (statistics.CountBalance * 0.01));
-            textTrensferDay.Text = string.Format("{0:0.00}", (statistics.CountTransfer * 0.01));
-            textNoneCashDay.Text = string.Format("{0:0.00}", (statistics.CountNonCash * 0.01));
+            textTransferDay.Text = string.Format("{0:0.00}", (statistics.CountTransfer * 0.01));
+            textNonCashDay.Text = string.Format("{0:0.00}", (statistics.CountNonCash * 0.01));
 
             // Amounts are held in hundredths; 250000 shows as "$2500.00".
             textDispenseAmount.Text = string.Format("${0:0.00}", (statistics.AmountDispense * 0.01));
-            textNoneCashAmount.Text = string.Format("${0:0.00}", (statistics.AmountNonCash * 0.01));
+            textNonCashAmount.Text = string.Format("${0:0.00}", (statistics.AmountNonCash * 0.01));
             textSurchargeAmount.Text = string.Format("${0:0.00}", (statistics.AmountSurcharge * 0.01));
             
             textRejectStart.Text = reject.StartDate;
@@ -79,7 +79,7 @@ namespace EJViewer.UI
                 return;
             }
 
-            textErrorSrart.Text = errorsummary.Start;
+            textErrorStart.Text = errorsummary.Start;
 
             List<ErrorSummary> list = new List<ErrorSummary>();
 
@@ -169,20 +169,20 @@ namespace EJViewer.UI
                 catch { }
             }
 
-            dataGridViewEventhLog.DataSource = list;
-            dataGridViewEventhLog.Columns[0].Width = 95;
-            dataGridViewEventhLog.Columns[1].Width = 95;
-            dataGridViewEventhLog.Columns[2].Width = 115;
+            dataGridViewEventLog.DataSource = list;
+            dataGridViewEventLog.Columns[0].Width = 95;
+            dataGridViewEventLog.Columns[1].Width = 95;
+            dataGridViewEventLog.Columns[2].Width = 115;
 
-            dataGridViewEventhLog.Columns[0].HeaderText = "DATE";
-            dataGridViewEventhLog.Columns[1].HeaderText = "TIME";
-            dataGridViewEventhLog.Columns[2].HeaderText = "Error Code";
+            dataGridViewEventLog.Columns[0].HeaderText = "DATE";
+            dataGridViewEventLog.Columns[1].HeaderText = "TIME";
+            dataGridViewEventLog.Columns[2].HeaderText = "Error Code";
 
-            dataGridViewEventhLog.ColumnHeadersDefaultCellStyle.BackColor = Color.LightSlateGray;
-            dataGridViewEventhLog.ColumnHeadersDefaultCellStyle.ForeColor = Color.Black;
-            dataGridViewEventhLog.ColumnHeadersDefaultCellStyle.Font = new Font("Malgun Gothic", 10.25F);
-            dataGridViewEventhLog.DefaultCellStyle.BackColor = Color.WhiteSmoke;
-            dataGridViewEventhLog.EnableHeadersVisualStyles = false;
+            dataGridViewEventLog.ColumnHeadersDefaultCellStyle.BackColor = Color.LightSlateGray;
+            dataGridViewEventLog.ColumnHeadersDefaultCellStyle.ForeColor = Color.Black;
+            dataGridViewEventLog.ColumnHeadersDefaultCellStyle.Font = new Font("Malgun Gothic", 10.25F);
+            dataGridViewEventLog.DefaultCellStyle.BackColor = Color.WhiteSmoke;
+            dataGridViewEventLog.EnableHeadersVisualStyles = false;
         }
 
         private void CassetteViewDisplay()
@@ -224,7 +224,7 @@ namespace EJViewer.UI
             textDayTotalNonCashCnt.Text = daytotal.CountNonCash.ToString();
 
             // Amounts are held in hundredths; 12345 shows as "$123.45".
-            textDayToalDispenseAmt.Text = string.Format("${0:0.00}", (daytotal.AmountDispense * 0.01));
+            textDayTotalDispenseAmt.Text = string.Format("${0:0.00}", (daytotal.AmountDispense * 0.01));
             textDayTotalNonCashAmt.Text = string.Format("${0:0.00}", (daytotal.AmountNonCash * 0.01));
             textDayTotalSurchargeAmt.Text = string.Format("${0:0.00}", (daytotal.AmountSurcharge * 0.01));
 

@@ -46,8 +46,8 @@ namespace EJViewer.Tests
         {
             JnlModel.JnlTranModel tran = Parse("T", "W", "WITHDRAWAL;REQUESTED $80.00;DISPENSED $60.00;SURCHARGE $3.25;SURCHARGE NO AMOUNT").JnlTran;
 
-            Assert.Equal(80f, tran.ReqestAmount);
-            Assert.Equal(60f, tran.DespenseAmount);
+            Assert.Equal(80f, tran.RequestAmount);
+            Assert.Equal(60f, tran.DispenseAmount);
             Assert.Equal(3.25f, tran.SurchargeAmount);
         }
 

@@ -56,7 +56,7 @@ namespace EJViewer.Tests
                 document.PrintController = new PreviewPrintController();
                 document.Print();
                 document.Print();
-                TestData.Control<PrintPreviewDialog>(printer, "printPreviewDalog_JnlAllList").Close();
+                TestData.Control<PrintPreviewDialog>(printer, "printPreviewDialog_JnlAllList").Close();
             };
             timer.Start();
 

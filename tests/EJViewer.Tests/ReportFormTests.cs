@@ -27,13 +27,13 @@ namespace EJViewer.Tests
                 Assert.Equal("42.00", Text(form, "textWithdrawalDay"));
                 Assert.Equal("$12345.00", Text(form, "textDispenseAmount"));
                 Assert.Equal("17", Text(form, "textRejectTotal"));
-                Assert.Equal("20261201", Text(form, "textErrorSrart"));
+                Assert.Equal("20261201", Text(form, "textErrorStart"));
                 Assert.Equal(new[] { "60001", "30002", "12001", "51001" }, Column(form, "dataGridViewError", 0));
                 Assert.Equal(2, TestData.Control<DataGridView>(form, "dataGridViewError").Columns.Count);
                 Assert.Equal(new[] { "20261212", "20261213", "20261214" }, Column(form, "dataGridViewCashLog", 0));
                 Assert.Equal(new[] { "1", "2", "1" }, Column(form, "dataGridViewCashLog", 2));
                 Assert.Equal(new[] { "620", "500", "60" }, Column(form, "dataGridViewCashLog", 5));
-                Assert.Equal(new[] { "12001", "30002", "12001", "45010" }, Column(form, "dataGridViewEventhLog", 2));
+                Assert.Equal(new[] { "12001", "30002", "12001", "45010" }, Column(form, "dataGridViewEventLog", 2));
                 Assert.Equal("300", Text(form, "textLoaded3"));
                 Assert.Equal("$7.50", Text(form, "textDayTotalDccSAmt"));
                 Assert.Equal("$80.00", Text(form, "textDayTotalPin4amt"));
@@ -51,7 +51,7 @@ namespace EJViewer.Tests
                 Assert.Equal("$0.05", Text(form, "textSurchargeAmount"));
                 Assert.Equal("", Text(form, "textLoaded1"));
                 Assert.Equal("", Text(form, "textDayTotalStart"));
-                Assert.Equal("", Text(form, "textErrorSrart"));
+                Assert.Equal("", Text(form, "textErrorStart"));
                 Assert.Equal(0, TestData.Control<DataGridView>(form, "dataGridViewCashLog").Rows.Count);
             }
         }
@@ -65,8 +65,8 @@ namespace EJViewer.Tests
             using (ReportForm form = Open(TestData.ScratchFile(report)))
             {
                 Assert.Equal(new[] { "33333", "11111" }, Column(form, "dataGridViewError", 0));
-                Assert.Equal(new[] { "12:00:00" }, Column(form, "dataGridViewEventhLog", 1));
-                Assert.Equal(new[] { "2" }, Column(form, "dataGridViewEventhLog", 2));
+                Assert.Equal(new[] { "12:00:00" }, Column(form, "dataGridViewEventLog", 1));
+                Assert.Equal(new[] { "2" }, Column(form, "dataGridViewEventLog", 2));
             }
         }
     }

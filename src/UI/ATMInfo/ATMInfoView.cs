@@ -901,7 +901,7 @@ namespace EJViewer.UI.ATMInfo
             netConfig = AtmInfo.GetNetConfigInstance();
             dccConfig = AtmInfo.GetDccConfigInstance();
             ddConfig = AtmInfo.GetDDConfigInstance();
-            cardlessConfig = AtmInfo.GetCardlessConfigInstnace();
+            cardlessConfig = AtmInfo.GetCardlessConfigInstance();
             cusCoupon = AtmInfo.GetCustomCouponInstance();
 
             // One node per tab; selecting a node shows its tab.

@@ -24,7 +24,7 @@ namespace EJViewer.UI.ATMInfo
                 // instead of ending the program.
                 try
                 {
-                    CsvCtl.ExportToCSVAtm(csvData.ToString(), frm.FileName);
+                    CsvCtl.ExportToCSVAtm(csvData, frm.FileName);
                 }
                 catch (Exception ex)
                 {
