@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace EJViewer.UI
 {

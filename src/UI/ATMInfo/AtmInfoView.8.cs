@@ -1,8 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
-using System.Net.NetworkInformation;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 
