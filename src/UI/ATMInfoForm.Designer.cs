@@ -1197,11 +1197,11 @@ namespace EJViewer.UI
             // label83
             // 
             this.label83.AutoSize = true;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeSystemAndCustomerTabs();
+            this.InitializeTransactionTab();
+            this.InitializeConnectionAndKeyManagementTabs();
+            this.InitializeDonationAndDccTabs();
+            this.InitializeCardlessTabAndWindow();
         }
     }
 }

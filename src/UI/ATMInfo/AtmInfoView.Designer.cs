@@ -1100,14 +1100,14 @@ namespace EJViewer.UI.ATMInfo
             this.tabPageSystem.Location = new System.Drawing.Point(4, 29);
             this.tabPageSystem.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.tabPageSystem.Name = "tabPageSystem";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
+            this.InitializeSystemToPinPadTabs();
+            this.InitializeAtmAndTransactionTabs();
+            this.InitializeSurchargeToEmvTabs();
+            this.InitializeBinListToCouponTabs();
+            this.InitializeRemoteMonitorToDonationTabs();
+            this.InitializeCashPickUpToLibertyXTabs();
+            this.InitializeGivePayToLibertyXUserTabs();
+            this.InitializeHotKeyTabAndWindow();
         }
     }
 }

@@ -8,7 +8,7 @@ namespace EJViewer.UI
         /// <summary>
         /// Lays out key, donation and DCC tabs; every text box is read-only.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeDonationAndDccTabs()
         {
             this.label116.Name = "label116";
             this.label116.Size = new System.Drawing.Size(182, 20);

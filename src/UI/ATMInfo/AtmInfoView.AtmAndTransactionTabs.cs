@@ -9,7 +9,7 @@ namespace EJViewer.UI.ATMInfo
         /// <summary>
         /// Lays out the ATM and Transaction tabs; every value box is read-only.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeAtmAndTransactionTabs()
         {
             //
             // textKeyChkSum0

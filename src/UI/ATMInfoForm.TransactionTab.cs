@@ -10,7 +10,7 @@ namespace EJViewer.UI
 		/// <summary>
 		/// Lays out the read-only AID, EMV, receipt, surcharge and transaction fields.
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeTransactionTab()
 		{
 			groupBox5.Controls.Add(textCusAid5);
 			groupBox5.Controls.Add(label36);

@@ -9,7 +9,7 @@ namespace EJViewer.UI.ATMInfo
         /// <summary>
         /// Lays out the coupon, remote monitor, DCC and donation fields as read-only boxes.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeRemoteMonitorToDonationTabs()
         {
             //
             // textBox_CouponText5

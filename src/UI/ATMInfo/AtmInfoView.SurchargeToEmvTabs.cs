@@ -7,7 +7,7 @@ namespace EJViewer.UI.ATMInfo
         /// <summary>
         /// Lays out read-only fields for the Surcharge, Receipt and EMV tabs; fills in no values.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSurchargeToEmvTabs()
         {
             // 
             // textSelReceiptEn

@@ -6,7 +6,7 @@ namespace EJViewer.UI.ATMInfo
 
     public partial class AtmInfoView : Form
     {
-        private void InitializeComponentPart7()
+        private void InitializeCashPickUpToLibertyXTabs()
         {
             this.textCharityUse5.Margin = new Padding(3, 4, 3, 4);
             this.textCharityUse5.Name = "textCharityUse5";

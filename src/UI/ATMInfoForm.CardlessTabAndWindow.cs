@@ -7,7 +7,7 @@ namespace EJViewer.UI
         /// <summary>
         /// Finishes the window's setup, resuming layout container by container and the form last.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeCardlessTabAndWindow()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ATMInfoForm));
             this.textDCCCheckSum.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);

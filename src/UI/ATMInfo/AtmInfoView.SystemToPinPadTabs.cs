@@ -13,7 +13,7 @@ namespace EJViewer.UI.ATMInfo
         /// <summary>
         /// Lays out the settings tabs; every value box is read-only.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeSystemToPinPadTabs()
         {
             //
             // tabPageSystem

@@ -5,11 +5,11 @@ namespace EJViewer.UI.ATMInfo
     public partial class AtmInfoView : Form
     {
         /// <summary>
-        /// Lays out the controls the earlier parts leave unplaced (the LibertyX user boxes, the
+        /// Lays out the controls the earlier layout methods leave unplaced (the LibertyX user boxes, the
         /// surcharge flags, the hot keys tab and the RMS error send group), then finishes the
         /// window: its panels, icon and title, and the layout of every container resumed.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeHotKeyTabAndWindow()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AtmInfoView));
             this.groupBox64.Padding = new System.Windows.Forms.Padding(3, 4, 3, 4);

@@ -10,7 +10,7 @@ namespace EJViewer.UI.ATMInfo
         /// <summary>
         /// Sets layout only; every control field must already exist before this runs.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeGivePayToLibertyXUserTabs()
         {
             this.textBox_LxHostMisErr.Location = new System.Drawing.Point(198, 70);
             this.textBox_LxHostMisErr.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);

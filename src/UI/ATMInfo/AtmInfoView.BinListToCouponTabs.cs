@@ -8,7 +8,7 @@ namespace EJViewer.UI.ATMInfo
         /// <summary>
         /// Controls must already be constructed; every text field here is read-only.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeBinListToCouponTabs()
         {
             textFallBackEn.Margin = new Padding(3, 4, 3, 4);
             textFallBackEn.Name = "textFallBackEn";

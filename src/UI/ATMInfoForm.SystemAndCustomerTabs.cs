@@ -7,7 +7,7 @@ namespace EJViewer.UI {
         /// <summary>
         /// Builds the device, password and customer groups; every text box here is read-only.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeSystemAndCustomerTabs()
         {
             this.label83.Location = new System.Drawing.Point(13, 29);
             this.label83.Name = "label83";

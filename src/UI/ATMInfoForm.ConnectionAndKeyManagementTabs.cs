@@ -13,7 +13,7 @@ namespace EJViewer.UI
         /// Builds the Optional Function, Connection and Key Management tabs; every value box is
         /// read-only.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeConnectionAndKeyManagementTabs()
         {
             // label96
             this.label96.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
